@@ -1,43 +1,81 @@
 // Stand-ins for the controller library's PLCopen Safety function blocks that Main.cs calls,
 // with only the members that Main.cs uses.
-public class SF_EmergencyStop_V1_00
+
+// What the blocks share: Activate, the start reset, and a Reset that acts on its rising edge only.
+public abstract class SafetyBlock
 {
 	public bool Activate;
-	public bool S_EStopIn;
 	public bool S_StartReset;
-	public bool S_AutoReset;
 	public bool Reset;
+	bool lastReset = true; // a Reset already TRUE on the first call is not an edge
+
+	protected bool ResetEdge()
+	{
+		bool edge = Reset && !lastReset;
+		lastReset = Reset;
+		return edge;
+	}
+}
+
+// The behaviour that SF_EmergencyStop_V1_00 and SF_ESPE_V1_00 share: the output follows the input down at once,
+// and comes back only while the input is TRUE, on a Reset edge (or the start or auto reset that is set).
+public abstract class ResetLatch : SafetyBlock
+{
+	public bool S_AutoReset;
+	bool demand;
+	bool output;
+
+	protected bool Latch(bool input)
+	{
+		bool resetEdge = ResetEdge();
+		if (!Activate)
+		{
+			demand = false;
+			output = false;
+		}
+		else if (!input)
+		{
+			demand = true;
+			output = false;
+		}
+		else if (!output)
+		{
+			output = resetEdge || (demand ? S_AutoReset : S_StartReset);
+		}
+		return output;
+	}
+}
+
+public class SF_EmergencyStop_V1_00 : ResetLatch
+{
+	public bool S_EStopIn;
 	public bool Ready;
 	public bool S_EStopOut;
 
 	public void __SF_EmergencyStop_V1_00()
 	{
+		Ready = Activate;
+		S_EStopOut = Latch(S_EStopIn);
 	}
 }
 
-public class SF_ESPE_V1_00
+public class SF_ESPE_V1_00 : ResetLatch
 {
-	public bool Activate;
 	public bool S_ESPE_In;
-	public bool S_StartReset;
-	public bool S_AutoReset;
-	public bool Reset;
 	public bool S_ESPE_Out;
 
 	public void __SF_ESPE_V1_00()
 	{
+		S_ESPE_Out = Latch(S_ESPE_In);
 	}
 }
 
-public class SF_EDM_V1_00
+public class SF_EDM_V1_00 : SafetyBlock
 {
-	public bool Activate;
 	public bool S_OutControl;
 	public bool S_EDM1;
 	public bool S_EDM2;
 	public int MonitoringTime;
-	public bool S_StartReset;
-	public bool Reset;
 	public bool S_EDM_Out;
 	public bool Error;
 
@@ -46,9 +84,8 @@ public class SF_EDM_V1_00
 	}
 }
 
-public class SF_MutingPar_2Sensor_V1_00
+public class SF_MutingPar_2Sensor_V1_00 : SafetyBlock
 {
-	public bool Activate;
 	public bool S_AOPD_In;
 	public bool S_MutingSwitch11;
 	public bool S_MutingSwitch12;
@@ -56,8 +93,6 @@ public class SF_MutingPar_2Sensor_V1_00
 	public int DiscTimeEntry;
 	public int MaxMutingTime;
 	public bool MutingEnable;
-	public bool S_StartReset;
-	public bool Reset;
 	public bool S_AOPD_Out;
 	public bool S_MutingActive;
 
