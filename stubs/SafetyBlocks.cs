@@ -78,9 +78,46 @@ public class SF_EDM_V1_00 : SafetyBlock
 	public int MonitoringTime;
 	public bool S_EDM_Out;
 	public bool Error;
+	const int StartUp = 0, Off = 1, On = 2, Failed = 3;
+	int state = StartUp;
+	int start;
 
 	public void __SF_EDM_V1_00()
 	{
+		bool resetEdge = ResetEdge();
+		bool released = S_EDM1 && S_EDM2;
+		if (!Activate)
+		{
+			state = StartUp;
+		}
+		else if (state == StartUp && (resetEdge || S_StartReset) || state == Failed && resetEdge)
+		{
+			Enter(Off);
+		}
+		if (state == On && !S_OutControl)
+		{
+			Enter(Off);
+		}
+		else if (state == On && Main.__timer - start >= MonitoringTime && (S_EDM1 || S_EDM2))
+		{
+			state = Failed;
+		}
+		if (state == Off && S_OutControl && released)
+		{
+			Enter(On);
+		}
+		else if (state == Off && Main.__timer - start >= MonitoringTime && !released)
+		{
+			state = Failed;
+		}
+		S_EDM_Out = state == On;
+		Error = state == Failed;
+	}
+
+	void Enter(int next)
+	{
+		state = next;
+		start = Main.__timer;
 	}
 }
 
