@@ -132,8 +132,61 @@ public class SF_MutingPar_2Sensor_V1_00 : SafetyBlock
 	public bool MutingEnable;
 	public bool S_AOPD_Out;
 	public bool S_MutingActive;
+	const int StartUp = 0, Locked = 1, Free = 2, Entry = 3, Muting = 4; // an error locks
+	int state = StartUp;
+	int start;
 
 	public void __SF_MutingPar_2Sensor_V1_00()
 	{
+		bool resetEdge = ResetEdge();
+		bool one = S_MutingSwitch11 || S_MutingSwitch12;
+		bool both = S_MutingSwitch11 && S_MutingSwitch12;
+		int elapsed = Main.__timer - start;
+		if (!Activate)
+		{
+			state = StartUp;
+		}
+		else if (state <= Locked && (resetEdge || state == StartUp && S_StartReset) && S_AOPD_In && !one)
+		{
+			state = Free;
+		}
+		if (state == Free && !S_AOPD_In)
+		{
+			state = Locked;
+		}
+		else if (state == Free && MutingEnable && one)
+		{
+			state = Entry;
+			start = Main.__timer;
+			elapsed = 0;
+		}
+		if (state == Entry)
+		{
+			if (!S_AOPD_In || one && elapsed >= DiscTimeEntry)
+			{
+				state = Locked;
+			}
+			else if (both)
+			{
+				state = S_MutingLamp ? Muting : Locked;
+			}
+			else if (!one)
+			{
+				state = Free;
+			}
+		}
+		else if (state == Muting)
+		{
+			if (!both)
+			{
+				state = S_AOPD_In ? Free : Locked;
+			}
+			else if (elapsed >= MaxMutingTime || !S_MutingLamp)
+			{
+				state = Locked;
+			}
+		}
+		S_AOPD_Out = state >= Free;
+		S_MutingActive = state == Muting;
 	}
 }
