@@ -23,6 +23,7 @@ public class EmergencyStopTests
 		Assert.Contains("lightCurtainP11grey", o[3]);
 		Assert.DoesNotContain("lightCurtainP11grey", o[4]);
 		Assert.DoesNotContain("lightCurtainP11grey", o[5]);
+		Assert.DoesNotContain("lightCurtainP11grey", o[6]);
 		Assert.Contains("lightCurtainP11grey", o[7]);
 	}
 
