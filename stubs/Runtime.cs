@@ -13,7 +13,7 @@ new Runtime().Run(Console.In, Console.Out);
 
 public class Runtime
 {
-	public Main main = new Main();
+	Main main = new Main();
 	Dictionary<string, FieldInfo> inputs = new Dictionary<string, FieldInfo>();
 	List<FieldInfo> outputs = new List<FieldInfo>();
 
